@@ -5,7 +5,6 @@
  */
 using System;
 using System.Collections;
-using WebOperation;
 
 namespace Logic7Xiong
 {
