@@ -18,7 +18,7 @@ namespace Logic7Xiong
 
 		private string name;
 
-		private ArrayList alConsumeLimit;
+		private ArrayList alConsumeLimit = new ArrayList();
 
 		private int defence;
 
